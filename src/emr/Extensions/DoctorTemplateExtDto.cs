@@ -1,0 +1,13 @@
+using System;
+using com.obvivio.his.model.emr.Dtos;
+
+namespace com.obvivio.his.model.emr.Extensions
+{
+    /// <summary>
+    /// No members of its own. It exists as a separate serializable type over DoctorTemplateDto.
+    /// </summary>
+    [Serializable]
+    public class DoctorTemplateExtDto :DoctorTemplateDto
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System;
+using com.obvivio.his.model.emr.Dtos;
+
+namespace com.obvivio.his.model.emr.Extensions
+{
+    /// <summary>
+    /// Adds nothing to the base transaction. It exists as a distinct serializable type.
+    /// </summary>
+    [Serializable]
+    public class ElectronicBillHistoryExtDto : ElectronicCardTransactionDto
+    {
+    }
+}

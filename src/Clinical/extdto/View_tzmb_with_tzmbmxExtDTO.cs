@@ -5,10 +5,10 @@ using com.obvivio.his.model.Clinical.extdto;
 namespace com.obvivio.his.model.Clinical.extdto
 {
     /// <summary>
-    /// Adds no members; it is a serializable subtype of View_tzmb_with_tzmbmxDTO.
+    /// Adds no members; it is a serializable subtype of NotificationTemplateWithItemDTO.
     /// </summary>
     [Serializable]
-    public class View_tzmb_with_tzmbmxExtDTO : View_tzmb_with_tzmbmxDTO
+    public class View_tzmb_with_tzmbmxExtDTO : NotificationTemplateWithItemDTO
     {
       
        

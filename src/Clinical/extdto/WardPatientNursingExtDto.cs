@@ -8,7 +8,7 @@ namespace com.obvivio.his.model.Clinical.extdto{
 	/// Adds an operation flag to the nursing record.
 	/// </summary>
 	[Serializable]
-	public class WardPatientNursingExtDto : com.obvivio.his.model.Dto.Bq_brhllzDTO{	 
+	public class WardPatientNursingExtDto : com.obvivio.his.model.Dto.PatientNursingRecordDto{	 
 
 	    /// <summary>
 	    /// A free string; this class defines no set of allowed values.

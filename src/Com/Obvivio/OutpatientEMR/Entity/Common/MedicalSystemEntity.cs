@@ -18,7 +18,7 @@ namespace Com.Obvivio.OutpatientEMR.Entity.Common
         private int sequenceNumber;
         private String loginType;
         private String deptType;
-        private List<com.obvivio.his.model.Clinical.extdto.MenuItemDto> menuItemList;
+        private List<com.obvivio.his.model.Clinical.extdto.Pt_jhgnhbExtDTO> menuItemList;
 
         /// <summary> 系统id </summary>
         public String SystemId
@@ -63,7 +63,7 @@ namespace Com.Obvivio.OutpatientEMR.Entity.Common
         }
 
         /// <summary> 菜单集合 </summary>
-        public List<com.obvivio.his.model.Clinical.extdto.MenuItemDto> MenuItemList
+        public List<com.obvivio.his.model.Clinical.extdto.Pt_jhgnhbExtDTO> MenuItemList
         {
             // The getter returns the stored list itself, so a caller's changes show up here. It
             // stays null until a list is assigned.

@@ -36,14 +36,14 @@ namespace his.model.Tests
         public void EverySerializableRecordRoundTrips()
         {
             var records = typeof(WardPatientNursingExtDto).Assembly.GetExportedTypes()
-                .Where(t => t.IsClass && !t.IsAbstract && !t.ContainsGenericParameters && t.IsDefined(typeof(SerializableAttribute), false));
+                .Where(t => t.IsClass && !t.IsAbstract && !t.ContainsGenericParameters && t.IsDefined(typeof(SerializableAttribute), false)).ToList();
             var failures = records.Where(t =>
             {
                 try { return RoundTrip(Activator.CreateInstance(t)).GetType() != t; }
                 catch (Exception) { return true; }
             }).Select(t => t.FullName).ToList();
 
-            Assert.True(records.Count() > 500);
+            Assert.True(records.Count > 500);
             Assert.Empty(failures);
         }
     }

@@ -3,6 +3,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.Serialization;
 using com.obvivio.his.model.Clinical.extdto;
+using com.obvivio.his.model.commonmodule.Extensions;
 using Xunit;
 
 namespace his.model.Tests
@@ -30,6 +31,14 @@ namespace his.model.Tests
             Assert.Equal(20261213L, copy.HospitalizationId);
             Assert.Equal("一级护理", copy.NursingCategory);
             Assert.Equal("U", copy.Opflag);
+
+            var fee = new FeeSummaryExtDTO { UnitPrice = 12.5, ItemQuantity = 3, InpatientId = 7L };
+            fee.SubtotalAmount = fee.UnitPrice * fee.ItemQuantity;
+
+            var feeCopy = (FeeSummaryExtDTO)RoundTrip(fee);
+
+            Assert.Equal(37.5, feeCopy.SubtotalAmount);
+            Assert.Equal(7L, feeCopy.InpatientId);
         }
 
         [Fact]

@@ -17,7 +17,7 @@ namespace com.obvivio.his.model.commonmodule.Dtos
         private string ypbm00;
         private double? xmdj00;
         private int? xmsl00;
-        private int? hjje00;
+        private double? hjje00;
 
         public long? ItemId
         {
@@ -50,7 +50,7 @@ namespace com.obvivio.his.model.commonmodule.Dtos
             get { return ypbm00; }
         }
         /// <summary>
-        /// The unit price is a double, while quantity and subtotal are ints.
+        /// The unit price and subtotal are doubles, while quantity is an int.
         /// </summary>
         public double? UnitPrice
         {
@@ -63,10 +63,9 @@ namespace com.obvivio.his.model.commonmodule.Dtos
             get { return xmsl00; }
         }
         /// <summary>
-        /// This value is an int, so a subtotal computed from the double unit price must be
-        /// converted to an integer before it can be stored.
+        /// A double like the unit price, so a subtotal keeps its cents.
         /// </summary>
-        public int? SubtotalAmount
+        public double? SubtotalAmount
         {
             set { hjje00 = value; }
             get { return hjje00; }
